@@ -29,8 +29,7 @@ public class GameOver : MonoBehaviour {
         cashValue.text = cashGotten.ToString();
         coinValue.text = coinGotten.ToString();
         // A missing key reads as 0, so the first mission starts the saved kill total from zero.
-        int zombie = PlayerPrefs.GetInt("Zombie");
-        PlayerPrefs.SetInt("Zombie", zombie + MissionManager._zombieKill);
+        PlayerPrefs.SetInt("Zombie", PlayerPrefs.GetInt("Zombie") + MissionManager._zombieKill);
         GameData.AddCoin(coinGotten);
         GameData.AddCash(cashGotten);
 	}
